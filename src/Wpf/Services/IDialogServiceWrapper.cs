@@ -5,8 +5,6 @@ using System.Threading.Tasks;
 using IDEA.MVVM;
 using IDEA.CommonModels.Interfaces.Progress;
 using IDEA.UI.Models;
-using IDEA.UI.Models.Dialog.NameDescription;
-using IDEA.UI.Models.Dialog.Progress;
 using IDEA.UI.Wpf.Rules;
 using IDEA.UI.Wpf.Interfaces;
 

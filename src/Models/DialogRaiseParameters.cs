@@ -1,0 +1,9 @@
+namespace IDEA.UI.Models
+{
+    /// <summary>
+    /// Parameters that open a dialog.
+    /// </summary>
+    public class DialogRaiseParameters
+    {
+    }
+}
