@@ -52,5 +52,25 @@ namespace IDEA.UI.Tests
 
             Assert.Equal(new[] { 3, 1, 2 }, binder.GetItemsCollection());
         }
+
+        [Fact]
+        public void WrapperBinderWithNoCurrentItemClearsTheSelection()
+        {
+            var selected = -1;
+            var binder = new ClearingWrapperBinder(value => selected = value);
+
+            binder.Clear();
+
+            Assert.Null(binder.SelectedItem);
+            Assert.Equal(0, selected);
+        }
+
+        // Clears the selection as the view's change handler does when no item is current.
+        private class ClearingWrapperBinder : CollectionWrapperBinder<int>
+        {
+            public ClearingWrapperBinder(Action<int> onSelectionChanged) => OnSelectionChanged = onSelectionChanged;
+
+            public void Clear() => UpdateSelectedItem(null);
+        }
     }
 }

@@ -97,7 +97,7 @@ namespace IDEA.UI.Wpf.Models
 
             // Matching uses object.Equals on the mapped values, so a default initialSelection
             // selects the first item whose value is also default.
-            var currentItem = Collection.FirstOrDefault(obj => Equals(ToObjectItem(obj), initialSelection));
+            var currentItem = Collection.Cast<object>().FirstOrDefault(obj => Equals(ToObjectItem((UColItem)obj), initialSelection));
 
             // A null item is treated as no match, so a null entry in the list is never chosen as
             // the initial selection.
@@ -181,9 +181,9 @@ namespace IDEA.UI.Wpf.Models
                 return;
             }
 
-            // A filtered view or one moved past its ends has no current item, so the cast yields
-            // default and SelectedItem is cleared.
-            UpdateSelectedItem((UColItem)selectionList.CurrentItem);
+            // A filtered view or one moved past its ends has no current item, so default is passed
+            // and SelectedItem is cleared.
+            UpdateSelectedItem(selectionList.CurrentItem is null ? default : (UColItem)selectionList.CurrentItem);
         }
 
         /// <summary>

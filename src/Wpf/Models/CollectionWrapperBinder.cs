@@ -38,8 +38,8 @@ namespace IDEA.UI.Wpf.Models
 
         protected override TObj ToObjectItem(ObjectWrapperModel collectionItem)
         {
-            // Casting a null Context gives null or default; a Context of another type throws.
-            return (TObj)collectionItem.Context;
+            // A null item or Context gives default; a Context of another type throws.
+            return collectionItem?.Context is object context ? (TObj)context : default;
         }
     }
 }
