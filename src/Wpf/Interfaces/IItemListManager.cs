@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Dynamic;
 using System.Threading.Tasks;
 using IDEA.CommonModels.Interfaces;
 using IDEA.UI.Docking.Model;
 using IDEA.UI.Wpf.Services;
-using Prism.Commands;
 
 namespace IDEA.UI.Wpf.Interfaces
 {

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Threading.Tasks;
-using System.Windows.Threading;
 using AvalonDock;
 using IDEA.UI.Models;
 using Prism.Commands;

@@ -1,4 +1,3 @@
-using IDEA.UI.Wpf.Services.Dialog;
 using Prism.Dialogs;
 
 namespace IDEA.UI.Wpf.Services
