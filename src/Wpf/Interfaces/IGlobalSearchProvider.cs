@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using IDEA.UI.Models;
+using IDEA.UI.Wpf.Services;
 
 namespace IDEA.UI.Wpf.Interfaces
 {
@@ -35,7 +36,7 @@ namespace IDEA.UI.Wpf.Interfaces
     /// </summary>
     public interface IPaneSearchProvider : IGlobalSearchProvider
     {
-        IDEA.UI.Wpf.Services.ILayoutService LayoutService { get; }
+        ILayoutService LayoutService { get; }
         void OpenItem(INavigatableSearchItem item);
     }
 }

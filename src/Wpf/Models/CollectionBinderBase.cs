@@ -65,7 +65,7 @@ namespace IDEA.UI.Wpf.Models
         {
             if (list is null)
             {
-                throw new System.ArgumentNullException(nameof(list));
+                throw new ArgumentNullException(nameof(list));
             }
 
             LoadCollection(list, initialSelection, onSelectedItemChanged);
@@ -83,7 +83,7 @@ namespace IDEA.UI.Wpf.Models
             //Checks
             if (list == null)
             {
-                throw new System.ArgumentNullException(nameof(list));
+                throw new ArgumentNullException(nameof(list));
             }
 
             //Assign action

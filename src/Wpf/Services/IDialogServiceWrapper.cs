@@ -4,6 +4,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using IDEA.MVVM;
 using IDEA.CommonModels.Interfaces.Progress;
+using IDEA.UI.Docking.Model;
 using IDEA.UI.Models;
 using IDEA.UI.Wpf.Rules;
 using IDEA.UI.Wpf.Interfaces;
@@ -88,7 +89,7 @@ namespace IDEA.UI.Wpf.Services
         /// <summary>
         /// Overload that takes only a title and a message, with a docking result type.
         /// </summary>
-        IDEA.UI.Docking.Model.DialogSaveChangesResult RaiseUnsavedChanges(string title, string message);
+        DialogSaveChangesResult RaiseUnsavedChanges(string title, string message);
 
         void AlertUser(DialogRaiseParameters parameters);
 
